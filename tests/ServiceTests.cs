@@ -48,8 +48,11 @@ namespace Tests
 
     private void StartService(string automaticRegister)
     {
-      File.WriteAllText(Path.Combine(folder, "registry", "LocalMachine", "software", "pelrimex", "ueye", "directshow", "values.xml"),
-        "<values><value name=\"AutomaticRegister\" type=\"string\">" + automaticRegister + "</value></values>");
+      if (automaticRegister != null)
+      {
+        File.WriteAllText(Path.Combine(folder, "registry", "LocalMachine", "software", "pelrimex", "ueye", "directshow", "values.xml"),
+          "<values><value name=\"AutomaticRegister\" type=\"string\">" + automaticRegister + "</value></values>");
+      }
       ProcessStartInfo info = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(folder, "lock") + " " + ServiceExe);
       info.UseShellExecute = false;
       info.RedirectStandardOutput = true;
@@ -112,6 +115,13 @@ namespace Tests
     {
       StartService("0");
       Assert.Equal(0, Registrations(10));
+    }
+
+    [Fact]
+    public void RegistersWithAutomaticRegisterAbsent()
+    {
+      StartService(null);
+      Assert.Equal(1, Registrations(10));
     }
 
     [Fact]

@@ -125,16 +125,21 @@ namespace DSCameraControl
         private bool ReadRegistryBoolean(string section, string key)
         {
             RegistryKey subKey = null;
-            // Any value other than the exact string "0" counts as enabled, so "false" or an empty
-            // value still turns the check on.
+            // Any value other than the exact string "0" counts as enabled, so "false", an empty
+            // value or an absent one still turns the check on.
             string retval = null;
             // CreateSubKey opens the key for writing and creates it under HKLM when absent, which
             // needs administrative rights such as the LocalSystem account.
             subKey = Registry.LocalMachine.CreateSubKey(section);
-            retval = subKey.GetValue(key).ToString();
-
-            // Closing Registry
-            subKey.Close();
+            try
+            {
+                retval = subKey.GetValue(key, "").ToString();
+            }
+            finally
+            {
+                // Closing Registry
+                subKey.Close();
+            }
             return (0 != String.Compare(retval,"0"));
         }
 
@@ -154,13 +159,19 @@ namespace DSCameraControl
                 info = new ProcessStartInfo("regsvr32.exe");
                 info.Arguments = args[0] + args[1] + args[2];
                 info.WorkingDirectory = args[0];
+                regsvr.StartInfo = info;
                 // The started process is not awaited, so the tick returns before registration
                 // finishes.
-                Process.Start(info);
+                regsvr.Start();
             }
-            catch (Win32Exception)
+            catch (Win32Exception ex)
             {
+                EventLog.WriteEntry("Starting regsvr32.exe failed: " + ex.Message, EventLogEntryType.Error);
                 return;
+            }
+            finally
+            {
+                regsvr.Dispose();
             }
         }
 
