@@ -587,9 +587,9 @@ namespace uEyeVisionProDemo
           boFirstImage = false;
         }
 
+        cogDisplay1.StaticGraphics.Clear();
         if (resultExists)
         {
-          cogDisplay1.StaticGraphics.Clear();
           // create a pointmarker graphic
           CogPointMarker cogpm = new CogPointMarker();
           cogpm.Color = Cognex.VisionPro.CogColorConstants.Red;
