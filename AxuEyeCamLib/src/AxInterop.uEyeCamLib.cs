@@ -2275,10 +2275,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("GetAutoContrastCorrectionValueDefault", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      // The cast to double repeats the interface's return type unchanged and changes no value.
-      // GetFramesPerSecond, GetFrameRate, SetFrameRate, GetExposureTime and SetExposureTime do the
-      // same.
-      double result = ((double)(this.ocx.GetAutoContrastCorrectionValueDefault()));
+      double result = this.ocx.GetAutoContrastCorrectionValueDefault();
       return result;
     }
     
@@ -3227,7 +3224,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("GetFramesPerSecond", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double result = ((double)(this.ocx.GetFramesPerSecond()));
+      double result = this.ocx.GetFramesPerSecond();
       return result;
     }
     
@@ -3527,7 +3524,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("GetFrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double result = ((double)(this.ocx.GetFrameRate()));
+      double result = this.ocx.GetFrameRate();
       return result;
     }
     
@@ -3541,7 +3538,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("SetFrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double result = ((double)(this.ocx.SetFrameRate(dFps)));
+      double result = this.ocx.SetFrameRate(dFps);
       return result;
     }
     
@@ -3551,7 +3548,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("GetExposureTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double result = ((double)(this.ocx.GetExposureTime()));
+      double result = this.ocx.GetExposureTime();
       return result;
     }
     
@@ -3561,7 +3558,7 @@ namespace AxuEyeCamLib
       {
         throw new AxHost.InvalidActiveXStateException("SetExposureTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double result = ((double)(this.ocx.SetExposureTime(dExp)));
+      double result = this.ocx.SetExposureTime(dExp);
       return result;
     }
     
