@@ -33,7 +33,7 @@ namespace uEyeVisionProDemo
     private System.Windows.Forms.GroupBox group1box;
     private System.Windows.Forms.Label label1;
     private System.Windows.Forms.Label label3;
-    private System.Windows.Forms.Label labe5;
+    private System.Windows.Forms.Label label5;
     private NumericTextBox MasterGainText;
     private System.Windows.Forms.Label LabelMasterGain;
     private System.Windows.Forms.GroupBox groupBox1;
@@ -106,7 +106,7 @@ namespace uEyeVisionProDemo
       this.group1box = new System.Windows.Forms.GroupBox();
       this.label1 = new System.Windows.Forms.Label();
       this.label3 = new System.Windows.Forms.Label();
-      this.labe5 = new System.Windows.Forms.Label();
+      this.label5 = new System.Windows.Forms.Label();
       this.LabelMasterGain = new System.Windows.Forms.Label();
       this.groupBox1 = new System.Windows.Forms.GroupBox();
       this.ButtonClose = new System.Windows.Forms.Button();
@@ -195,7 +195,7 @@ namespace uEyeVisionProDemo
       this.group1box.Controls.Add(this.BlobYText);
       this.group1box.Controls.Add(this.BlobXText);
       this.group1box.Controls.Add(this.label3);
-      this.group1box.Controls.Add(this.labe5);
+      this.group1box.Controls.Add(this.label5);
       this.group1box.Location = new System.Drawing.Point(13, 168);
       this.group1box.Name = "group1box";
       this.group1box.Size = new System.Drawing.Size(344, 137);
@@ -219,13 +219,13 @@ namespace uEyeVisionProDemo
       this.label3.TabIndex = 1;
       this.label3.Text = "Largest Blob Y:";
       // 
-      // labe5
+      // label5
       // 
-      this.labe5.Location = new System.Drawing.Point(46, 27);
-      this.labe5.Name = "labe5";
-      this.labe5.Size = new System.Drawing.Size(120, 32);
-      this.labe5.TabIndex = 0;
-      this.labe5.Text = "Largest Blob X:";
+      this.label5.Location = new System.Drawing.Point(46, 27);
+      this.label5.Name = "label5";
+      this.label5.Size = new System.Drawing.Size(120, 32);
+      this.label5.TabIndex = 0;
+      this.label5.Text = "Largest Blob X:";
       // 
       // LabelMasterGain
       // 
@@ -405,11 +405,11 @@ namespace uEyeVisionProDemo
       }
 
       int wReady =0 ;
-      int wReady_old = 0;
+      int wFifoPending = 0;
       int wPending =0;
       int wBufferIndex=0;
 
-      Boolean fault = false;
+      Boolean busy = false;
 
 
       // Checked after marshalling, so completions that arrive after Stop or during closing are
@@ -419,7 +419,7 @@ namespace uEyeVisionProDemo
 
       try
       {
-        AcqFifoTool.Operator.GetFifoState(out wReady_old, out wReady, out fault);
+        AcqFifoTool.Operator.GetFifoState(out wFifoPending, out wReady, out busy);
 
         
         Cognex.VisionPro.CogImage8Grey image;
