@@ -5,7 +5,6 @@ using System.Data;
 using System.ServiceProcess;
 using System.Threading;
 using System.Configuration.Install;
-using System.Runtime.InteropServices;
 using System.Timers;
 using Microsoft.Win32;
 
@@ -121,7 +120,6 @@ namespace DSCameraControl
             m_bCheckRunning = false;
         }
 
-        [return:MarshalAs (UnmanagedType.U1)]
         private bool ReadRegistryBoolean(string section, string key)
         {
             RegistryKey subKey = null;
